@@ -1,0 +1,54 @@
+namespace JalvoTia
+{
+    using System;
+    using System.IO;
+    using System.Security.Cryptography;
+    using System.Text;
+
+    public class EncryptDecryptQueryString
+    {
+        private byte[] key = new byte[0];
+        private byte[] IV = new byte[] { 0x01, 0x02, 0x03, 0x04, 0x05, 0x06, 0x07, 0x08 };
+
+        public string Decrypt(string stringToDecrypt, string sEncryptionKey)
+        {
+            byte[] buffer = new byte[stringToDecrypt.Length + 1];
+            try
+            {
+                this.key = Encoding.UTF8.GetBytes(sEncryptionKey);
+                DESCryptoServiceProvider provider = new DESCryptoServiceProvider();
+                buffer = Convert.FromBase64String(stringToDecrypt);
+                MemoryStream stream = new MemoryStream();
+                CryptoStream stream2 = new CryptoStream(stream, provider.CreateDecryptor(this.key, this.IV), CryptoStreamMode.Write);
+                stream2.Write(buffer, 0, buffer.Length);
+                stream2.FlushFinalBlock();
+                Encoding encoding = Encoding.UTF8;
+                return encoding.GetString(stream.ToArray());
+            }
+            catch (Exception exception)
+            {
+                return exception.Message;
+            }
+        }
+
+        public string Encrypt(string stringToEncrypt, string SEncryptionKey)
+        {
+            try
+            {
+                this.key = Encoding.UTF8.GetBytes(SEncryptionKey);
+                DESCryptoServiceProvider provider = new DESCryptoServiceProvider();
+                byte[] bytes = Encoding.UTF8.GetBytes(stringToEncrypt);
+                MemoryStream stream = new MemoryStream();
+                CryptoStream stream2 = new CryptoStream(stream, provider.CreateEncryptor(this.key, this.IV), CryptoStreamMode.Write);
+                stream2.Write(bytes, 0, bytes.Length);
+                stream2.FlushFinalBlock();
+                return Convert.ToBase64String(stream.ToArray());
+            }
+            catch (Exception exception)
+            {
+                return exception.Message;
+            }
+        }
+    }
+
+}

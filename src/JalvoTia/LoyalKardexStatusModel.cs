@@ -1,0 +1,11 @@
+namespace JalvoTia
+{
+    public class LoyalKardexStatusModel
+    {
+        public LoyalKardexStatusModel()
+        { }
+        public int LoyalKardexStatusCode { get; set; }
+        public string LoyalKardexStatusName { get; set; }
+
+    }
+}
