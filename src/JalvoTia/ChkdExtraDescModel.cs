@@ -15,7 +15,7 @@ namespace JalvoTia
                 if (ChkdExtraTypeCode == 1)
                     _ChkdExtraTypeTitle = "چک بابت";
                 else if (ChkdExtraTypeCode == 2)
-                    _ChkdExtraTypeTitle = "منطقه جغراف?ا??";
+                    _ChkdExtraTypeTitle = "منطقه جغرافیایی";
                 else if (ChkdExtraTypeCode == 3)
                     _ChkdExtraTypeTitle = "مالک چک";
 
