@@ -20,7 +20,7 @@ namespace JalvoTia.Example
 
             ProfitReport profit = new ProfitReport();
             profit.SumCredit2 = 1000;
-            profit.SumCredit3 = 1500;
+            profit.SumCredit3 = 2000;
             Console.WriteLine("سود: " + profit.Tashkhis + " " + profit.SumRemain + " (" + profit.Percent + "%)");
 
             DaryaftModel daryaft = new DaryaftModel();

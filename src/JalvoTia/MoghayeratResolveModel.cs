@@ -16,7 +16,7 @@ namespace JalvoTia
 
         public string ShamsiRegDate
         {
-            get { return AHelper.ToShamsi(RegDate) + " " + RegDate.ToString("HH:mm"); } 
+            get { return AHelper.ToShamsi(RegDate) + RegDate.ToString("HH:mm"); } 
         }
 
         public Guid GResolveID { get; set; }

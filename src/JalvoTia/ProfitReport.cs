@@ -47,7 +47,7 @@ namespace JalvoTia
                 decimal rDia = 0;
 
                 if (SumRemain > 0)
-                    rDia = (Math.Abs(SumCredit2 - SumDebit2) == 0 ? 100 : ((100 * Math.Abs(Math.Abs(SumCredit3 - SumDebit3) - Math.Abs(SumCredit2 - SumDebit2))) / Math.Abs(SumCredit2 - SumDebit2)));
+                    rDia = (Math.Abs(SumCredit3 - SumDebit3) == 0 ? 100 : ((100 * Math.Abs(Math.Abs(SumCredit3 - SumDebit3) - Math.Abs(SumCredit2 - SumDebit2))) / Math.Abs(SumCredit3 - SumDebit3)));
 
                 if (SumRemain < 0)
                     rDia = (Math.Abs(SumCredit2 - SumDebit2) == 0 ? 100 : ((100 * Math.Abs(Math.Abs(SumCredit3 - SumDebit3) - Math.Abs(SumCredit2 - SumDebit2))) / Math.Abs(SumCredit2 - SumDebit2)));
