@@ -27,7 +27,7 @@ namespace JalvoTia
             }
             catch (Exception exception)
             {
-                return exception.Message;
+                throw new CryptographicException(exception.Message, exception);
             }
         }
 
@@ -46,7 +46,7 @@ namespace JalvoTia
             }
             catch (Exception exception)
             {
-                return exception.Message;
+                throw new CryptographicException(exception.Message, exception);
             }
         }
     }

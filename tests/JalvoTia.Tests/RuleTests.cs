@@ -17,13 +17,14 @@ namespace JalvoTia.Tests
         }
 
         [Fact]
-        public void WrongSizeKeyReturnsTheErrorMessage()
+        public void WrongSizeKeyOrNonBase64InputThrowsTheErrorMessage()
         {
             string message = Assert.ThrowsAny<ArgumentException>(() => DES.Create().CreateEncryptor(new byte[5], new byte[8])).Message;
             EncryptDecryptQueryString crypto = new EncryptDecryptQueryString();
 
-            Assert.Equal(message, crypto.Encrypt("SanadID=25", "Key12"));
-            Assert.Equal(message, crypto.Decrypt(crypto.Encrypt("SanadID=25", "Key12345"), "Key12"));
+            Assert.Equal(message, Assert.Throws<CryptographicException>(() => crypto.Encrypt("SanadID=25", "Key12")).Message);
+            Assert.Equal(message, Assert.Throws<CryptographicException>(() => crypto.Decrypt(crypto.Encrypt("SanadID=25", "Key12345"), "Key12")).Message);
+            Assert.Throws<CryptographicException>(() => crypto.Decrypt("SanadID=25", "Key12345"));
         }
 
         [Fact]
