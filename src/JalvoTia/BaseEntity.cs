@@ -116,26 +116,22 @@ namespace JalvoTia
 
         public static string EncodeString(string incomeString)
         {
-            string s = incomeString;
-            return s;
+            return incomeString;
         }
 
         public static string DecodeString(string incomeString)
         {
-            string s = incomeString;
-            return s;
+            return incomeString;
         }
 
         public static string EncodeUserName(string userName)
         {
-            string s = userName;
-            return s;
+            return userName;
         }
 
         public static string DecodeUserName(string userName)
         {
-            string s = userName;
-            return s;
+            return userName;
         }
     }
 

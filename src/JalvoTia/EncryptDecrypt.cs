@@ -22,8 +22,7 @@ namespace JalvoTia
                 CryptoStream stream2 = new CryptoStream(stream, provider.CreateDecryptor(this.key, this.IV), CryptoStreamMode.Write);
                 stream2.Write(buffer, 0, buffer.Length);
                 stream2.FlushFinalBlock();
-                Encoding encoding = Encoding.UTF8;
-                return encoding.GetString(stream.ToArray());
+                return Encoding.UTF8.GetString(stream.ToArray());
             }
             catch (Exception exception)
             {

@@ -155,10 +155,7 @@ namespace JalvoTia
             get
             {
                 this._StatusName = "";
-                string str = (CheckStatus ?? "").Trim();
-                string str2 = str;
-
-                switch (str2)
+                switch ((CheckStatus ?? "").Trim())
                 {
                     case "":
                         this._StatusName = "نزد صندوق";
@@ -203,9 +200,7 @@ namespace JalvoTia
             get
             {
                 this._EndStatusName = "";
-                string str = (EndStatusCode ?? "").Trim();
-                string str2 = str;
-                switch (str2)
+                switch ((EndStatusCode ?? "").Trim())
                 {
                     case "":
                         this._EndStatusName = "نزد صندوق";

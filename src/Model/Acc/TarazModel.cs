@@ -153,8 +153,7 @@ namespace JalvoTia
         {
             get
             {
-                decimal h = SumDebit - tmp_SumDebitDuring;
-                return h;
+                return SumDebit - tmp_SumDebitDuring;
             }
             set { _tmp_SumDebit = value; }
         }
@@ -163,8 +162,7 @@ namespace JalvoTia
         {
             get
             {
-                decimal h = SumCredit - tmp_SumCreditDuring;
-                return h;
+                return SumCredit - tmp_SumCreditDuring;
             }
             set { _tmp_SumCredit = value; }
         }
