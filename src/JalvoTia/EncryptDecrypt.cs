@@ -18,11 +18,11 @@ namespace JalvoTia
                 this.key = Encoding.UTF8.GetBytes(sEncryptionKey);
                 DESCryptoServiceProvider provider = new DESCryptoServiceProvider();
                 buffer = Convert.FromBase64String(stringToDecrypt);
-                MemoryStream stream = new MemoryStream();
-                CryptoStream stream2 = new CryptoStream(stream, provider.CreateDecryptor(this.key, this.IV), CryptoStreamMode.Write);
-                stream2.Write(buffer, 0, buffer.Length);
-                stream2.FlushFinalBlock();
-                return Encoding.UTF8.GetString(stream.ToArray());
+                MemoryStream memoryStream = new MemoryStream();
+                CryptoStream cryptoStream = new CryptoStream(memoryStream, provider.CreateDecryptor(this.key, this.IV), CryptoStreamMode.Write);
+                cryptoStream.Write(buffer, 0, buffer.Length);
+                cryptoStream.FlushFinalBlock();
+                return Encoding.UTF8.GetString(memoryStream.ToArray());
             }
             catch (Exception exception)
             {
@@ -37,11 +37,11 @@ namespace JalvoTia
                 this.key = Encoding.UTF8.GetBytes(SEncryptionKey);
                 DESCryptoServiceProvider provider = new DESCryptoServiceProvider();
                 byte[] bytes = Encoding.UTF8.GetBytes(stringToEncrypt);
-                MemoryStream stream = new MemoryStream();
-                CryptoStream stream2 = new CryptoStream(stream, provider.CreateEncryptor(this.key, this.IV), CryptoStreamMode.Write);
-                stream2.Write(bytes, 0, bytes.Length);
-                stream2.FlushFinalBlock();
-                return Convert.ToBase64String(stream.ToArray());
+                MemoryStream memoryStream = new MemoryStream();
+                CryptoStream cryptoStream = new CryptoStream(memoryStream, provider.CreateEncryptor(this.key, this.IV), CryptoStreamMode.Write);
+                cryptoStream.Write(bytes, 0, bytes.Length);
+                cryptoStream.FlushFinalBlock();
+                return Convert.ToBase64String(memoryStream.ToArray());
             }
             catch (Exception exception)
             {
