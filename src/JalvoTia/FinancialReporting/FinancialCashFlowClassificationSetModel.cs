@@ -26,7 +26,7 @@ namespace JalvoTia.FinancialReporting
         {
             get
             {
-                return StatusCode == 0 && !IsLocked;
+                return StatusCode == (Byte)FinancialDefinitionStatus.Draft && !IsLocked;
             }
         }
 
@@ -34,8 +34,8 @@ namespace JalvoTia.FinancialReporting
         {
             get
             {
-                if (StatusCode == 10) return "فعال";
-                if (StatusCode == 90) return "بازنشسته";
+                if (StatusCode == (Byte)FinancialDefinitionStatus.Active) return "فعال";
+                if (StatusCode == (Byte)FinancialDefinitionStatus.Retired) return "بازنشسته";
 
                 return "پیش‌نویس";
             }
