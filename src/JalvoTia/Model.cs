@@ -408,25 +408,25 @@ namespace JalvoTia
         {
             get
             {
-                string shetrText = "";
+                string typeName = "";
 
                 switch (PardakhtTypeCode)
                 {
                     case 1:
-                        shetrText = "اسناد پرداختنی";
+                        typeName = "اسناد پرداختنی";
                         break;
                     case 2:
-                        shetrText = "نقدی";
+                        typeName = "نقدی";
                         break;
                     case 3:
-                        shetrText = "اسناد تضمینی";
+                        typeName = "اسناد تضمینی";
                         break;
                     default:
-                        shetrText = "";
+                        typeName = "";
                         break;
                 }
 
-                return shetrText;
+                return typeName;
             }
             set { this._PardakhtTypeName = value; }
         }

@@ -304,25 +304,25 @@ namespace JalvoTia
         {
             get
             {
-                string shetrText = "";
+                string typeName = "";
 
                 switch (DaryaftTypeCode)
                 {
                     case 1:
-                        shetrText = "اسناد دریافتنی";
+                        typeName = "اسناد دریافتنی";
                         break;
                     case 3:
-                        shetrText = "اسناد تضمینی";
+                        typeName = "اسناد تضمینی";
                         break;
                     case 4:
-                        shetrText = "چک دیجیتال";
+                        typeName = "چک دیجیتال";
                         break;
                     default:
-                        shetrText = "";
+                        typeName = "";
                         break;
                 }
 
-                return shetrText;
+                return typeName;
             }
             set { this._DaryaftTypeName = value; }
         }
@@ -557,22 +557,22 @@ namespace JalvoTia
         {
             get
             {
-                string life = "";
+                string typeName = "";
 
                 switch (DaryaftTypeCode)
                 {
                     case 1:
-                        life = "اسناد دریافتنی";
+                        typeName = "اسناد دریافتنی";
                         break;
                     case 3:
-                        life = "اسناد تضمینی";
+                        typeName = "اسناد تضمینی";
                         break;
                     default:
-                        life = "";
+                        typeName = "";
                         break;
                 }
 
-                return life;
+                return typeName;
             }
             set { this._DaryaftTypeName = value; }
         }

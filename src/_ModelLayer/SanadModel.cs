@@ -195,23 +195,23 @@ namespace JalvoTia
 
             {
 
-                string srtResult = string.Empty;
+                string strResult = string.Empty;
 
                 switch (Status)
 
                 {
 
-                    case "0": srtResult = "موقت"; break;
+                    case "0": strResult = "موقت"; break;
 
-                    case "1": srtResult = "دائم"; break;
+                    case "1": strResult = "دائم"; break;
 
-                    case "2": srtResult = "تصویب شده"; break;
+                    case "2": strResult = "تصویب شده"; break;
 
-                    case "9": srtResult = "یادداشت"; break;
+                    case "9": strResult = "یادداشت"; break;
 
                 }
 
-                return srtResult;
+                return strResult;
 
             }
 
