@@ -1,7 +1,6 @@
 namespace JalvoTia
 {
     using System;
-    using System.Runtime.CompilerServices;
 
     public class BitSettingModel
     {
