@@ -1,5 +1,4 @@
 using System;
-using JalvoTia;
 
 namespace JalvoTia.FinancialReporting
 {
