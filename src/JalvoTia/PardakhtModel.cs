@@ -267,7 +267,9 @@ namespace JalvoTia
 
                 _pardakhtKindName = "";
 
-                if (PardakhtKind.Substring(0, 1) == "1")
+                string kind = (PardakhtKind ?? "").PadRight(7, '0');
+
+                if (kind.Substring(0, 1) == "1")
 
                 {
 
@@ -275,7 +277,7 @@ namespace JalvoTia
 
                 }
 
-                if (PardakhtKind.Substring(1, 1) == "1")
+                if (kind.Substring(1, 1) == "1")
 
                 {
 
@@ -283,7 +285,7 @@ namespace JalvoTia
 
                 }
 
-                if (PardakhtKind.Substring(2, 1) == "1")
+                if (kind.Substring(2, 1) == "1")
 
                 {
 
@@ -291,7 +293,7 @@ namespace JalvoTia
 
                 }
 
-                if (PardakhtKind.Substring(3, 1) == "1")
+                if (kind.Substring(3, 1) == "1")
 
                 {
 
@@ -299,7 +301,7 @@ namespace JalvoTia
 
                 }
 
-                if (PardakhtKind.Substring(4, 1) == "1")
+                if (kind.Substring(4, 1) == "1")
 
                 {
 
@@ -307,7 +309,7 @@ namespace JalvoTia
 
                 }
 
-                if (PardakhtKind.Substring(5, 1) == "1")
+                if (kind.Substring(5, 1) == "1")
 
                 {
 
@@ -315,7 +317,7 @@ namespace JalvoTia
 
                 }
 
-                if (PardakhtKind.Substring(6, 1) == "1")
+                if (kind.Substring(6, 1) == "1")
 
                 {
 

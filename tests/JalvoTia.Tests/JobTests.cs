@@ -77,6 +77,9 @@ namespace JalvoTia.Tests
         {
             Assert.Equal("نقد،چک", new DaryaftModel { DaryaftKind = "1010000" }.DaryaftKindName2);
             Assert.Equal("نقد،حواله،گیفت کارت", new PardakhtModel { PardakhtKind = "1001001" }.PardakhtKindName);
+            Assert.Equal("", new DaryaftModel().DaryaftKindName2);
+            Assert.Equal("", new PardakhtModel().PardakhtKindName);
+            Assert.Equal("نقد", new PardakhtModel { PardakhtKind = "1" }.PardakhtKindName);
             Assert.Equal("پرداخت هزینه", new PardakhtModel { ArticleTypeCode = 1 }.ArticleTypeName);
             Assert.Equal("سایر", new PardakhtDetailModel { ArticleTypeCode = 0 }.ArticleTypeName);
             Assert.Equal("پرداخت هزینه", new BankTransDetailModel { ArticleTypeCode = 1 }.ArticleTypeName);

@@ -154,31 +154,32 @@ namespace JalvoTia
             get
             {
                 string h = "";
-                if (DaryaftKind.ToString().Substring(0, 1) == "1")
+                string kind = (DaryaftKind ?? "").PadRight(7, '0');
+                if (kind.Substring(0, 1) == "1")
                 {
                     h += "نقد،";
                 }
-                if (DaryaftKind.ToString().Substring(1, 1) == "1")
+                if (kind.Substring(1, 1) == "1")
                 {
                     h += "حواله،";
                 }
-                if (DaryaftKind.ToString().Substring(2, 1) == "1")
+                if (kind.Substring(2, 1) == "1")
                 {
                     h += "چک،";
                 }
-                if (DaryaftKind.ToString().Substring(3, 1) == "1")
+                if (kind.Substring(3, 1) == "1")
                 {
                     h += "کسورات،";
                 }
-                if (DaryaftKind.ToString().Substring(4, 1) == "1")
+                if (kind.Substring(4, 1) == "1")
                 {
                     h += "سایر،";
                 }
-                if (DaryaftKind.ToString().Substring(5, 1) == "1")
+                if (kind.Substring(5, 1) == "1")
                 {
                     h += "لویال،";
                 }
-                if (DaryaftKind.ToString().Substring(6, 1) == "1")
+                if (kind.Substring(6, 1) == "1")
                 {
                     h += "گیفت،";
                 }
