@@ -16,10 +16,11 @@ namespace JalvoTia
             try
             {
                 this.key = Encoding.UTF8.GetBytes(sEncryptionKey);
-                DESCryptoServiceProvider provider = new DESCryptoServiceProvider();
+                using DESCryptoServiceProvider provider = new DESCryptoServiceProvider();
                 buffer = Convert.FromBase64String(stringToDecrypt);
-                MemoryStream memoryStream = new MemoryStream();
-                CryptoStream cryptoStream = new CryptoStream(memoryStream, provider.CreateDecryptor(this.key, this.IV), CryptoStreamMode.Write);
+                using MemoryStream memoryStream = new MemoryStream();
+                using ICryptoTransform transform = provider.CreateDecryptor(this.key, this.IV);
+                using CryptoStream cryptoStream = new CryptoStream(memoryStream, transform, CryptoStreamMode.Write);
                 cryptoStream.Write(buffer, 0, buffer.Length);
                 cryptoStream.FlushFinalBlock();
                 return Encoding.UTF8.GetString(memoryStream.ToArray());
@@ -35,10 +36,11 @@ namespace JalvoTia
             try
             {
                 this.key = Encoding.UTF8.GetBytes(SEncryptionKey);
-                DESCryptoServiceProvider provider = new DESCryptoServiceProvider();
+                using DESCryptoServiceProvider provider = new DESCryptoServiceProvider();
                 byte[] bytes = Encoding.UTF8.GetBytes(stringToEncrypt);
-                MemoryStream memoryStream = new MemoryStream();
-                CryptoStream cryptoStream = new CryptoStream(memoryStream, provider.CreateEncryptor(this.key, this.IV), CryptoStreamMode.Write);
+                using MemoryStream memoryStream = new MemoryStream();
+                using ICryptoTransform transform = provider.CreateEncryptor(this.key, this.IV);
+                using CryptoStream cryptoStream = new CryptoStream(memoryStream, transform, CryptoStreamMode.Write);
                 cryptoStream.Write(bytes, 0, bytes.Length);
                 cryptoStream.FlushFinalBlock();
                 return Convert.ToBase64String(memoryStream.ToArray());
